@@ -1,4 +1,5 @@
 using System;
+using HPS_pinvoke_hps_sprk_exchange = HPS_pinvoke.hps_sprk_exchange_pinvoke;
 
 namespace HPS
 {

@@ -1,5 +1,6 @@
 using global::System;
 using global::System.Runtime.InteropServices;
+using HPS_pinvoke_hps_sprk_exchange = HPS_pinvoke.hps_sprk_exchange_pinvoke;
 
 namespace HPS {
 public partial class Exchange : IDisposable {

@@ -1,3 +1,4 @@
+using HPS_pinvoke_hps_sprk_exchange = HPS_pinvoke.hps_sprk_exchange_pinvoke;
 namespace HPS
 {
     public partial class Exchange

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using HPS_pinvoke_hps_sprk_exchange = HPS_pinvoke.hps_sprk_exchange_pinvoke;
 
 namespace HPS
 {

@@ -1,7 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using HPS_pinvoke_hps_sprk_exchange = HPS_pinvoke.hps_sprk_exchange_pinvoke;
 
-namespace RALTERIX
+namespace HPS
 {
   public partial class Exchange
   {
@@ -16,12 +17,12 @@ namespace RALTERIX
       {
         // Unsetting a value that was never set needs no guard here. Any native failure is reported
         // through the pending-exception check that follows.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_Export3MFOptionsKit_UnsetLicenseTerms(cptr);
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_Export3MFOptionsKit_UnsetLicenseTerms(cptr);
         // Native errors are not thrown across the interop boundary. They are recorded, and each
         // call checks for them before using any result.
-        if (RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        if (HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }
@@ -31,10 +32,10 @@ namespace RALTERIX
       /// <returns>True if there's a license and it can be shown.</returns>
       public bool ShowLicenseTerms(out string out_license)
       {
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_Export3MFOptionsKit_ShowLicenseTerms(cptr, out IntPtr out_license_h);
-        if (RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_Export3MFOptionsKit_ShowLicenseTerms(cptr, out IntPtr out_license_h);
+        if (HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         // The wrapper takes the native string handle with ownership true and is disposed right
         // after the copy, so out_license is a separate managed string.
@@ -50,13 +51,13 @@ namespace RALTERIX
       public Export3MFOptionsKit UnsetEverything()
       {
         // This clears every option, so Empty reports true afterwards.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_Export3MFOptionsKit_UnsetEverything(cptr);
-        if (RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_Export3MFOptionsKit_UnsetEverything(cptr);
+        if (HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }
     }  // Export3MFOptionsKit
   }  // Exchange
-}  // RALTERIX
+}  // HPS

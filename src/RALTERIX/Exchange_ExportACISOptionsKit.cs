@@ -1,7 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using HPS_pinvoke_hps_sprk_exchange = HPS_pinvoke.hps_sprk_exchange_pinvoke;
 
-namespace RALTERIX
+namespace HPS
 {
   public partial class Exchange
   {
@@ -22,7 +23,7 @@ namespace RALTERIX
       {
         // Only Dispose calls this, and only while this kit owns the native object, so a borrowed
         // object is never deleted.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_delete(cptr);
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_delete(cptr);
       }
 
       /// <summary>Destructor for the ExportACISOptionsKit class. Calls Dispose when the Garbage Collector (GC) deletes the object.
@@ -62,13 +63,13 @@ namespace RALTERIX
       {
         // The kit starts unbound through the (Zero, false) chain and is bound only once the native
         // object exists.
-        IntPtr retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_ExportACISOptionsKit_0();
+        IntPtr retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_ExportACISOptionsKit_0();
         // Ownership is taken before the pending check, so a returned object is still freed by
         // Dispose if this constructor throws.
         rebind(retval, true);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // ExportACISOptionsKit
 
@@ -83,11 +84,11 @@ namespace RALTERIX
 
         // The native copy belongs to this kit alone. in_kit is left untouched and keeps its own
         // object.
-        IntPtr retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_ExportACISOptionsKit_1(Exchange.ExportACISOptionsKit.getCPtr(in_kit, false));
+        IntPtr retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_ExportACISOptionsKit_1(Exchange.ExportACISOptionsKit.getCPtr(in_kit, false));
         rebind(retval, true);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // ExportACISOptionsKit
 
@@ -95,10 +96,10 @@ namespace RALTERIX
       /// <returns>The Type associated with the ExportACISOptionsKit class.</returns>
       public override Type ObjectType()
       {
-        Type retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_ObjectType(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        Type retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_ObjectType(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // ObjectType
@@ -110,10 +111,10 @@ namespace RALTERIX
       public static Exchange.ExportACISOptionsKit GetDefault()
       {
         // The returned kit owns its native object, and the caller must dispose it.
-        Exchange.ExportACISOptionsKit retval = new Exchange.ExportACISOptionsKit(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_GetDefault(), true);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        Exchange.ExportACISOptionsKit retval = new Exchange.ExportACISOptionsKit(HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_GetDefault(), true);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // GetDefault
@@ -124,10 +125,10 @@ namespace RALTERIX
       public void Set(Exchange.ExportACISOptionsKit in_kit)
       {
         // Settings are copied into this kit's existing native object, and in_kit is not retained.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_Set(cptr, Exchange.ExportACISOptionsKit.getCPtr(in_kit, false));
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_Set(cptr, Exchange.ExportACISOptionsKit.getCPtr(in_kit, false));
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // Set
 
@@ -138,10 +139,10 @@ namespace RALTERIX
       {
         // A fresh owned kit receives the copy. Disposing out_kit does not affect this kit.
         out_kit = new Exchange.ExportACISOptionsKit();
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_Show(cptr, Exchange.ExportACISOptionsKit.getCPtr(out_kit, false));
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_Show(cptr, Exchange.ExportACISOptionsKit.getCPtr(out_kit, false));
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // Show
 
@@ -150,10 +151,10 @@ namespace RALTERIX
       /// <returns>true if no members are set, false otherwise.</returns>
       public override bool Empty()
       {
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_Empty(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_Empty(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // Empty
@@ -227,10 +228,10 @@ namespace RALTERIX
       public bool Equals(Exchange.ExportACISOptionsKit in_kit)
       {
         // Equality means the same stored settings, as judged by the native side.
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_Equals(cptr, Exchange.ExportACISOptionsKit.getCPtr(in_kit, false));
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_Equals(cptr, Exchange.ExportACISOptionsKit.getCPtr(in_kit, false));
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // Equals
@@ -242,10 +243,10 @@ namespace RALTERIX
       public Exchange.ExportACISOptionsKit SetMillimeterUnits(bool in_state)
       {
         // Each setter touches only its own option and returns this for chaining.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_SetMillimeterUnits(cptr, in_state);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_SetMillimeterUnits(cptr, in_state);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // SetMillimeterUnits
@@ -256,10 +257,10 @@ namespace RALTERIX
       /// <returns>A reference to this kit.</returns>
       public Exchange.ExportACISOptionsKit SetBinary(bool in_state)
       {
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_SetBinary(cptr, in_state);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_SetBinary(cptr, in_state);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // SetBinary
@@ -270,10 +271,10 @@ namespace RALTERIX
       public Exchange.ExportACISOptionsKit UnsetMillimeterUnits()
       {
         // After an unset, ShowMillimeterUnits reports the option through its return value.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_UnsetMillimeterUnits(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_UnsetMillimeterUnits(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // UnsetMillimeterUnits
@@ -283,10 +284,10 @@ namespace RALTERIX
       /// <returns>A reference to this kit.</returns>
       public Exchange.ExportACISOptionsKit UnsetBinary()
       {
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_UnsetBinary(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_UnsetBinary(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // UnsetBinary
@@ -297,10 +298,10 @@ namespace RALTERIX
       public Exchange.ExportACISOptionsKit UnsetEverything()
       {
         // This clears every option, so Empty reports true afterwards.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_UnsetEverything(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_UnsetEverything(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // UnsetEverything
@@ -313,10 +314,10 @@ namespace RALTERIX
       {
         // out_state is written by the call whatever the return value. Check the return before
         // using the state.
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_ShowMillimeterUnits(cptr, out out_state);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_ShowMillimeterUnits(cptr, out out_state);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // ShowMillimeterUnits
@@ -327,13 +328,13 @@ namespace RALTERIX
       /// <returns>True if succeeded.</returns>
       public bool ShowBinary(out bool out_state)
       {
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportACISOptionsKit_ShowBinary(cptr, out out_state);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportACISOptionsKit_ShowBinary(cptr, out out_state);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // ShowBinary
     }  // ExportACISOptionsKit
   }  // Exchange
-}  // RALTERIX
+}  // HPS

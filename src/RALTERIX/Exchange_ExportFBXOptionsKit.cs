@@ -1,7 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using HPS_pinvoke_hps_sprk_exchange = HPS_pinvoke.hps_sprk_exchange_pinvoke;
 
-namespace RALTERIX
+namespace HPS
 {
   public partial class Exchange
   {
@@ -22,7 +23,7 @@ namespace RALTERIX
       {
         // Only Dispose calls this, and only while this kit owns the native object. A kit that was
         // never bound or does not own the object never deletes it.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_delete(cptr);
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_delete(cptr);
       }
 
       /// <summary>Destructor for the ExportFBXOptionsKit class. Calls Dispose when the Garbage Collector (GC) deletes the object.
@@ -64,13 +65,13 @@ namespace RALTERIX
       {
         // Chaining to the (Zero, false) constructor leaves the kit unbound until the native object
         // exists.
-        IntPtr retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_ExportFBXOptionsKit_0();
+        IntPtr retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_ExportFBXOptionsKit_0();
         // Binding with ownership true before the pending check means an object that was returned
         // is freed by Dispose even if this constructor then throws.
         rebind(retval, true);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // ExportFBXOptionsKit
 
@@ -85,11 +86,11 @@ namespace RALTERIX
 
         // The native side makes its own copy. This kit owns the copy, and in_kit keeps its own
         // object.
-        IntPtr retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_ExportFBXOptionsKit_1(Exchange.ExportFBXOptionsKit.getCPtr(in_kit, false));
+        IntPtr retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_ExportFBXOptionsKit_1(Exchange.ExportFBXOptionsKit.getCPtr(in_kit, false));
         rebind(retval, true);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // ExportFBXOptionsKit
 
@@ -97,10 +98,10 @@ namespace RALTERIX
       /// <returns>The Type associated with the ExportFBXOptionsKit class.</returns>
       public override Type ObjectType()
       {
-        Type retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_ObjectType(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        Type retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_ObjectType(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // ObjectType
@@ -112,10 +113,10 @@ namespace RALTERIX
       public static Exchange.ExportFBXOptionsKit GetDefault()
       {
         // The returned kit owns its native object, so the caller is responsible for disposing it.
-        Exchange.ExportFBXOptionsKit retval = new Exchange.ExportFBXOptionsKit(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_GetDefault(), true);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        Exchange.ExportFBXOptionsKit retval = new Exchange.ExportFBXOptionsKit(HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_GetDefault(), true);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // GetDefault
@@ -127,10 +128,10 @@ namespace RALTERIX
       {
         // Values are copied from in_kit into this kit's existing native object. The two kits stay
         // independent afterwards.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_Set(cptr, Exchange.ExportFBXOptionsKit.getCPtr(in_kit, false));
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_Set(cptr, Exchange.ExportFBXOptionsKit.getCPtr(in_kit, false));
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // Set
 
@@ -142,10 +143,10 @@ namespace RALTERIX
         // A fresh kit is allocated first so the native call has a target to fill. out_kit owns
         // that object and must be disposed by the caller.
         out_kit = new Exchange.ExportFBXOptionsKit();
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_Show(cptr, Exchange.ExportFBXOptionsKit.getCPtr(out_kit, false));
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_Show(cptr, Exchange.ExportFBXOptionsKit.getCPtr(out_kit, false));
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // Show
 
@@ -154,10 +155,10 @@ namespace RALTERIX
       /// <returns>true if no members are set, false otherwise.</returns>
       public override bool Empty()
       {
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_Empty(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_Empty(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // Empty
@@ -235,10 +236,10 @@ namespace RALTERIX
       public bool Equals(Exchange.ExportFBXOptionsKit in_kit)
       {
         // The comparison is of stored settings, done by the native side.
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_Equals(cptr, Exchange.ExportFBXOptionsKit.getCPtr(in_kit, false));
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_Equals(cptr, Exchange.ExportFBXOptionsKit.getCPtr(in_kit, false));
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // Equals
@@ -250,10 +251,10 @@ namespace RALTERIX
       public Exchange.ExportFBXOptionsKit SetTextureFolder(string in_name)
       {
         // The string is marshalled by the interop layer. Returning this lets setters be chained.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_SetTextureFolder(cptr, in_name);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_SetTextureFolder(cptr, in_name);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // SetTextureFolder
@@ -265,10 +266,10 @@ namespace RALTERIX
       public Exchange.ExportFBXOptionsKit SetAscii(bool in_state)
       {
         // Each setter changes only its own option and returns this for chaining.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_SetAscii(cptr, in_state);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_SetAscii(cptr, in_state);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // SetAscii
@@ -279,10 +280,10 @@ namespace RALTERIX
       public Exchange.ExportFBXOptionsKit UnsetTextureFolder()
       {
         // After an unset, the matching Show method reports the option through its return value.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_UnsetTextureFolder(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_UnsetTextureFolder(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // UnsetTextureFolder
@@ -292,10 +293,10 @@ namespace RALTERIX
       /// <returns>A reference to this kit.</returns>
       public Exchange.ExportFBXOptionsKit UnsetAscii()
       {
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_UnsetAscii(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_UnsetAscii(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // UnsetAscii
@@ -306,10 +307,10 @@ namespace RALTERIX
       public Exchange.ExportFBXOptionsKit UnsetEverything()
       {
         // This clears every option, so Empty reports true afterwards.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_UnsetEverything(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_UnsetEverything(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // UnsetEverything
@@ -322,10 +323,10 @@ namespace RALTERIX
       {
         // out_path is filled from the native handle whatever retval is. Check the return before
         // trusting the path.
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_ShowTextureFolder(cptr, out IntPtr out_path_h);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_ShowTextureFolder(cptr, out IntPtr out_path_h);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         // The wrapper owns the handle (true) and is disposed right after the copy, so out_path is
         // an independent managed string.
@@ -343,13 +344,13 @@ namespace RALTERIX
       {
         // The bool is marshalled straight into out_state. The return value carries the success
         // flag.
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportFBXOptionsKit_ShowAscii(cptr, out out_state);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportFBXOptionsKit_ShowAscii(cptr, out out_state);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // ShowAscii
     }  // ExportFBXOptionsKit
   }  // Exchange
-}  // RALTERIX
+}  // HPS

@@ -1,7 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using HPS_pinvoke_hps_sprk_exchange = HPS_pinvoke.hps_sprk_exchange_pinvoke;
 
-namespace RALTERIX
+namespace HPS
 {
   public partial class Exchange
   {
@@ -21,7 +22,7 @@ namespace RALTERIX
       protected internal override void deleteCptr()
       {
         // Only Dispose calls this, and only while this kit owns the native object.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_delete(cptr);
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_delete(cptr);
       }
 
       /// <summary>Destructor for the ExportJTOptionsKit class. Calls Dispose when the Garbage Collector (GC) deletes the object.
@@ -61,13 +62,13 @@ namespace RALTERIX
       public ExportJTOptionsKit() : this(IntPtr.Zero, false)
       {
         // The (Zero, false) chain leaves the kit unbound until the native constructor returns.
-        IntPtr retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_ExportJTOptionsKit_0();
+        IntPtr retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_ExportJTOptionsKit_0();
         // Binding with ownership before the pending check lets Dispose free the object even if
         // this constructor throws.
         rebind(retval, true);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // ExportJTOptionsKit
 
@@ -81,11 +82,11 @@ namespace RALTERIX
           return;
 
         // The native side copies in_kit. This kit owns the copy, and in_kit keeps its own object.
-        IntPtr retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_ExportJTOptionsKit_1(Exchange.ExportJTOptionsKit.getCPtr(in_kit, false));
+        IntPtr retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_ExportJTOptionsKit_1(Exchange.ExportJTOptionsKit.getCPtr(in_kit, false));
         rebind(retval, true);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // ExportJTOptionsKit
 
@@ -93,10 +94,10 @@ namespace RALTERIX
       /// <returns>The Type associated with the ExportJTOptionsKit class.</returns>
       public override Type ObjectType()
       {
-        Type retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_ObjectType(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        Type retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_ObjectType(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // ObjectType
@@ -108,10 +109,10 @@ namespace RALTERIX
       public static Exchange.ExportJTOptionsKit GetDefault()
       {
         // The returned kit owns its native object and must be disposed by the caller.
-        Exchange.ExportJTOptionsKit retval = new Exchange.ExportJTOptionsKit(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_GetDefault(), true);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        Exchange.ExportJTOptionsKit retval = new Exchange.ExportJTOptionsKit(HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_GetDefault(), true);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // GetDefault
@@ -122,10 +123,10 @@ namespace RALTERIX
       public void Set(Exchange.ExportJTOptionsKit in_kit)
       {
         // Values are copied into this kit's existing native object, and in_kit is not retained.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_Set(cptr, Exchange.ExportJTOptionsKit.getCPtr(in_kit, false));
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_Set(cptr, Exchange.ExportJTOptionsKit.getCPtr(in_kit, false));
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // Set
 
@@ -137,10 +138,10 @@ namespace RALTERIX
         // A fresh owned kit is created for the native call to fill. out_kit is independent of this
         // kit and needs its own Dispose.
         out_kit = new Exchange.ExportJTOptionsKit();
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_Show(cptr, Exchange.ExportJTOptionsKit.getCPtr(out_kit, false));
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_Show(cptr, Exchange.ExportJTOptionsKit.getCPtr(out_kit, false));
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // Show
 
@@ -151,10 +152,10 @@ namespace RALTERIX
       {
         // A kit is empty only when none of content, hidden objects, PMI, version or wireframe is
         // set.
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_Empty(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_Empty(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // Empty
@@ -231,10 +232,10 @@ namespace RALTERIX
       public bool Equals(Exchange.ExportJTOptionsKit in_kit)
       {
         // The comparison covers the stored options and is done on the native side.
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_Equals(cptr, Exchange.ExportJTOptionsKit.getCPtr(in_kit, false));
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_Equals(cptr, Exchange.ExportJTOptionsKit.getCPtr(in_kit, false));
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // Equals
@@ -247,10 +248,10 @@ namespace RALTERIX
       {
         // The enum value is passed through unchanged. Any value outside the native range is
         // reported through the pending-exception check.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_SetContent(cptr, in_content);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_SetContent(cptr, in_content);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // SetContent
@@ -262,10 +263,10 @@ namespace RALTERIX
       public Exchange.ExportJTOptionsKit SetHiddenObjects(bool in_state)
       {
         // Each setter replaces only its own option and returns this so calls can be chained.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_SetHiddenObjects(cptr, in_state);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_SetHiddenObjects(cptr, in_state);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // SetHiddenObjects
@@ -276,10 +277,10 @@ namespace RALTERIX
       /// <returns>A reference to this kit.</returns>
       public Exchange.ExportJTOptionsKit SetPMI(bool in_state)
       {
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_SetPMI(cptr, in_state);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_SetPMI(cptr, in_state);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // SetPMI
@@ -291,10 +292,10 @@ namespace RALTERIX
       public Exchange.ExportJTOptionsKit SetVersion(Exchange.JT.Version in_version)
       {
         // Like content, the version is an enum passed straight to the native side.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_SetVersion(cptr, in_version);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_SetVersion(cptr, in_version);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // SetVersion
@@ -306,10 +307,10 @@ namespace RALTERIX
       public Exchange.ExportJTOptionsKit SetWireframe(bool in_state)
       {
         // true asks for edges to be exported as curves.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_SetWireframe(cptr, in_state);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_SetWireframe(cptr, in_state);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // SetWireframe
@@ -321,10 +322,10 @@ namespace RALTERIX
       {
         // Unsetting an option makes its Show method report it through the return value rather than
         // through a stored value.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_UnsetContent(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_UnsetContent(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // UnsetContent
@@ -334,10 +335,10 @@ namespace RALTERIX
       /// <returns>A reference to this kit.</returns>
       public Exchange.ExportJTOptionsKit UnsetHiddenObjects()
       {
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_UnsetHiddenObjects(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_UnsetHiddenObjects(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // UnsetHiddenObjects
@@ -348,10 +349,10 @@ namespace RALTERIX
       /// <returns>A reference to this kit.</returns>
       public Exchange.ExportJTOptionsKit UnsetPMI()
       {
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_UnsetPMI(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_UnsetPMI(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // UnsetPMI
@@ -362,10 +363,10 @@ namespace RALTERIX
       /// <returns>A reference to this kit.</returns>
       public Exchange.ExportJTOptionsKit UnsetVersion()
       {
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_UnsetVersion(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_UnsetVersion(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // UnsetVersion
@@ -376,10 +377,10 @@ namespace RALTERIX
       /// <returns>A reference to this kit.</returns>
       public Exchange.ExportJTOptionsKit UnsetWireframe()
       {
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_UnsetWireframe(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_UnsetWireframe(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // UnsetWireframe
@@ -390,10 +391,10 @@ namespace RALTERIX
       public Exchange.ExportJTOptionsKit UnsetEverything()
       {
         // This clears all five options, so Empty reports true afterwards.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_UnsetEverything(cptr);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_UnsetEverything(cptr);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return this;
       }  // UnsetEverything
@@ -406,10 +407,10 @@ namespace RALTERIX
       {
         // out_content is written by the call whatever the return value. Check the return before
         // using it.
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_ShowContent(cptr, out out_content);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_ShowContent(cptr, out out_content);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // ShowContent
@@ -420,10 +421,10 @@ namespace RALTERIX
       /// <returns>True if succeeded.</returns>
       public bool ShowHiddenObjects(out bool out_state)
       {
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_ShowHiddenObjects(cptr, out out_state);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_ShowHiddenObjects(cptr, out out_state);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // ShowHiddenObjects
@@ -434,10 +435,10 @@ namespace RALTERIX
       /// <returns>True if succeeded.</returns>
       public bool ShowPMI(out bool out_state)
       {
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_ShowPMI(cptr, out out_state);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_ShowPMI(cptr, out out_state);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // ShowPMI
@@ -450,10 +451,10 @@ namespace RALTERIX
       {
         // out_version is marshalled directly from the native call. The return value says whether
         // it can be relied on.
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_ShowVersion(cptr, out out_version);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_ShowVersion(cptr, out out_version);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // ShowVersion
@@ -464,13 +465,13 @@ namespace RALTERIX
       /// <returns>True if succeeded.</returns>
       public bool ShowWireframe(out bool out_state)
       {
-        bool retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportJTOptionsKit_ShowWireframe(cptr, out out_state);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        bool retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportJTOptionsKit_ShowWireframe(cptr, out out_state);
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
         return retval;
       }  // ShowWireframe
     }  // ExportJTOptionsKit
   }  // Exchange
-}  // RALTERIX
+}  // HPS

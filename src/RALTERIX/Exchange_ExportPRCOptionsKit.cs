@@ -1,7 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using HPS_pinvoke_hps_sprk_exchange = HPS_pinvoke.hps_sprk_exchange_pinvoke;
 
-namespace RALTERIX
+namespace HPS
 {
   public partial class Exchange
   {
@@ -21,7 +22,7 @@ namespace RALTERIX
       protected internal override void deleteCptr()
       {
         // Only Dispose calls this, and only while this kit owns the native object.
-        RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportPRCOptionsKit_delete(cptr);
+        HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportPRCOptionsKit_delete(cptr);
       }
 
       /// <summary>Destructor for the ExportPRCOptionsKit class. Calls Dispose when the Garbage Collector (GC) deletes the object.
@@ -57,15 +58,15 @@ namespace RALTERIX
       /// </summary>
       public ExportPRCOptionsKit() : this(IntPtr.Zero, false)
       {
-        IntPtr retval = RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIX_Exchange_ExportPRCOptionsKit_ExportPRCOptionsKit_0();
+        IntPtr retval = HPS_pinvoke_hps_sprk_exchange.HPS_Exchange_ExportPRCOptionsKit_ExportPRCOptionsKit_0();
         // Ownership is bound before the pending check, so the object is still freed by Dispose if
         // this constructor throws.
         rebind(retval, true);
-        if(RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Pending)
+        if(HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Pending)
         {
-          throw RALTERIX_pinvoke_ralterix_sprk_exchange.RALTERIXPendingException.Get();
+          throw HPS_pinvoke_hps_sprk_exchange.HPSPendingException.Get();
         }
       }  // ExportPRCOptionsKit
     }  // ExportPRCOptionsKit
   }  // Exchange
-}  // RALTERIX
+}  // HPS
