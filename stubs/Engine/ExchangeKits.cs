@@ -547,7 +547,8 @@ namespace HPS_pinvoke
     public static void HPS_Exchange_ImportOptionsKit_UnsetProEDatum(HandleRef a) => Kit.Unset(a);
     public static void HPS_Exchange_ImportOptionsKit_UnsetProEDimensionTolerance(HandleRef a) => Kit.Unset(a);
     public static void HPS_Exchange_ImportOptionsKit_UnsetProEExplodedViews(HandleRef a) => Kit.Unset(a);
-    public static void HPS_Exchange_ImportOptionsKit_UnsetProEFamilyTreeSource(HandleRef a) => Kit.Unset(a);
+    // The odd name clears the option that SetProEFamilyTableSource and ShowProEFamilyTableSource name.
+    public static void HPS_Exchange_ImportOptionsKit_UnsetProEFamilyTreeSource(HandleRef a) => Kit.Unset(a, "_UnsetProEFamilyTableSource");
     public static void HPS_Exchange_ImportOptionsKit_UnsetProEHomeView(HandleRef a) => Kit.Unset(a);
     public static void HPS_Exchange_ImportOptionsKit_UnsetProEMissingBoolean(HandleRef a) => Kit.Unset(a);
     public static void HPS_Exchange_ImportOptionsKit_UnsetProEMissingFlexibleComponent(HandleRef a) => Kit.Unset(a);
