@@ -349,22 +349,25 @@ namespace HPS_pinvoke
     public static IntPtr HPS_Exchange_BIMData_BIMData_0() => Native.New(new BIMData());
     public static void HPS_Exchange_BIMData_GetTypes(HandleRef a, out IntPtr b) => Out(out b, Native.Get<BIMData>(a)?.Types);
 
-    public static void HPS_Exchange_BIMData_GetRelationships(HandleRef a, out IntPtr b, HandleRef c)
+    /// <summary>The relationships of a component: those whose relating or related entity is that component's.</summary>
+    static IEnumerable<BIMRelationship> Relationships(HandleRef data, HandleRef component)
     {
-      BIMEntity entity = Native.Get<BIMEntity>(c);
-      Out(out b, entity == null ? null : Native.Get<BIMData>(a)?.Relationships.Where(r => r.Relating == entity || r.Related.Contains(entity)));
+      Node node = Native.Get<Node>(component);
+      return node == null ? null : Native.Get<BIMData>(data)?.Relationships.Where(r => r.Relating.Component == node || r.Related.Any(e => e.Component == node));
     }
+
+    public static void HPS_Exchange_BIMData_GetRelationships(HandleRef a, out IntPtr b, HandleRef c) => Out(out b, Relationships(a, c));
 
     public static void HPS_Exchange_BIMData_GetRelatingEntities(HandleRef a, out IntPtr b, HandleRef c, HPS.Exchange.BIMRelationshipType d)
     {
-      BIMEntity entity = Native.Get<BIMEntity>(c);
-      Out(out b, entity == null ? null : Native.Get<BIMData>(a)?.Relationships.Where(r => r.Kind == d && r.Related.Contains(entity)).Select(r => r.Relating).Distinct());
+      Node node = Native.Get<Node>(c);
+      Out(out b, Relationships(a, c)?.Where(r => r.Kind == d && r.Related.Any(e => e.Component == node)).Select(r => r.Relating).Distinct());
     }
 
     public static void HPS_Exchange_BIMData_GetRelatedEntities(HandleRef a, out IntPtr b, HandleRef c, HPS.Exchange.BIMRelationshipType d)
     {
-      BIMEntity entity = Native.Get<BIMEntity>(c);
-      Out(out b, entity == null ? null : Native.Get<BIMData>(a)?.Relationships.Where(r => r.Kind == d && r.Relating == entity).SelectMany(r => r.Related).Distinct());
+      Node node = Native.Get<Node>(c);
+      Out(out b, Relationships(a, c)?.Where(r => r.Kind == d && r.Relating.Component == node).SelectMany(r => r.Related).Distinct());
     }
 
     public static IntPtr HPS_Exchange_BIMRelationship_BIMRelationship_0() => Native.New(new BIMRelationship());
