@@ -134,6 +134,13 @@ namespace HPS_pinvoke
       return Native.New(Native.Copy(kit) ?? new Kit(HPS.Type.None));
     }
 
+    /// <summary>A plain Clone reaches a managed Clone override; ExplicitClone copies the event itself.</summary>
+    static IntPtr CloneEvent(HandleRef a, bool dispatch)
+    {
+      Delegate director = dispatch ? Director(a, 1) : null;
+      return director != null ? (IntPtr)director.DynamicInvoke(a.Handle) : Native.New(Native.Get<EventData>(a)?.Clone());
+    }
+
     static void DeleteEvent(HandleRef a)
     {
       EventData data = Native.Get<EventData>(a);
@@ -234,8 +241,8 @@ namespace HPS_pinvoke
 
     public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementInsertedEvent_MeasurementInsertedEvent_0() => Native.New(new EventData());
     public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementInsertedEvent_MeasurementInsertedEvent_1(HandleRef a, HandleRef b) => Native.New(new EventData { Measurement = Native.Find(a.Handle), View = Native.Find(b.Handle) });
-    public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementInsertedEvent_Clone(HandleRef a) => Native.New(Native.Get<EventData>(a)?.Clone());
-    public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementInsertedEvent_ExplicitClone(HandleRef a) => Native.New(Native.Get<EventData>(a)?.Clone());
+    public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementInsertedEvent_Clone(HandleRef a) => CloneEvent(a, true);
+    public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementInsertedEvent_ExplicitClone(HandleRef a) => CloneEvent(a, false);
     public static void HPS_Exchange_CommonMeasurementOperator_MeasurementInsertedEvent_delete(HandleRef a) => DeleteEvent(a);
     public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementInsertedEvent_nondirector_classid() => new IntPtr(3);
     public static void HPS_Exchange_CommonMeasurementOperator_MeasurementInsertedEvent_measurement_get(HandleRef a, HandleRef b) => Native.Put(b, Native.Get<EventData>(a)?.Measurement);
@@ -248,8 +255,8 @@ namespace HPS_pinvoke
 
     public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementDeletedEvent_MeasurementDeletedEvent_0() => Native.New(new EventData());
     public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementDeletedEvent_MeasurementDeletedEvent_1(string a, HandleRef b) => Native.New(new EventData { MeasurementName = a, View = Native.Find(b.Handle) });
-    public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementDeletedEvent_Clone(HandleRef a) => Native.New(Native.Get<EventData>(a)?.Clone());
-    public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementDeletedEvent_ExplicitClone(HandleRef a) => Native.New(Native.Get<EventData>(a)?.Clone());
+    public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementDeletedEvent_Clone(HandleRef a) => CloneEvent(a, true);
+    public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementDeletedEvent_ExplicitClone(HandleRef a) => CloneEvent(a, false);
     public static void HPS_Exchange_CommonMeasurementOperator_MeasurementDeletedEvent_delete(HandleRef a) => DeleteEvent(a);
     public static IntPtr HPS_Exchange_CommonMeasurementOperator_MeasurementDeletedEvent_nondirector_classid() => new IntPtr(4);
     public static void HPS_Exchange_CommonMeasurementOperator_MeasurementDeletedEvent_measurement_name_get(HandleRef a, out IntPtr b) => Name(out b, Native.Get<EventData>(a)?.MeasurementName ?? "");

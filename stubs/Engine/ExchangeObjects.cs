@@ -1,7 +1,6 @@
-// Stand-in for the native engine: the lifecycle entry points that every class of the exchange P/Invoke
-// class shares: copies, deletes, equality, types and the arrays of the *Array wrappers.
+// Stand-in for the native engine: the lifecycle entry points that the classes of the exchange
+// P/Invoke class share (copies, deletes, equality, types) and the arrays of the *Array wrappers.
 using System;
-using System.Linq;
 using System.Runtime.InteropServices;
 
 namespace HPS_pinvoke

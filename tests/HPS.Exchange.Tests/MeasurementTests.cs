@@ -138,6 +138,8 @@ namespace ExchangeTests
       Assert.Same(ev, Event.FindCachedObject(Event.getCPtr(ev).Handle));
       Assert.NotNull(ev.Clone());
       Assert.Equal(1, ev.Clones);
+      Assert.NotEqual(IntPtr.Zero, HPS_pinvoke.hps_sprk_exchange_pinvoke.HPS_Exchange_CommonMeasurementOperator_MeasurementInsertedEvent_Clone(Event.getCPtr(ev)));
+      Assert.Equal(2, ev.Clones);
       Assert.NotNull(((HPS_pinvoke.Callbacks)HPS_pinvoke.Native.Find(Event.getCPtr(ev).Handle)).Registered[1]);
       IntPtr handle = Event.getCPtr(ev).Handle;
       ev.Dispose();

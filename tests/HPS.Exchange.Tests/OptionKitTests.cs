@@ -22,6 +22,7 @@ namespace ExchangeTests
         .SetGeometryDefaultColor(new RGBAColor(0, 0, 1, 0.5f))
         .SetNURBSConversion(nurbs)
         .SetLocation(new ComponentPath(), new MatrixKit())
+        .SetIncrementalComponentPaths(new[] { new ComponentPath(), new ComponentPath() })
         .SetTessellationLevel(Exchange.Tessellation.Level.High);
 
       Assert.True(kit.ShowPMI(out bool pmi) && pmi);
@@ -47,6 +48,8 @@ namespace ExchangeTests
       Assert.True(shownNurbs.Equals(nurbs));
       Assert.True(kit.ShowLocation(out ComponentPath path, out MatrixKit matrix));
       Assert.NotNull(path);
+      Assert.True(kit.ShowIncrementalComponentPaths(out ComponentPath[] paths));
+      Assert.Equal(2, paths.Length);
 
       Assert.True(kit.ShowTessellationLevel(out Exchange.Tessellation.Type type, out Exchange.Tessellation.Level level, out _, out _, out _));
       Assert.Equal(Exchange.Tessellation.Type.Standard, type);
