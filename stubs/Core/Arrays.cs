@@ -106,29 +106,27 @@ namespace HPS
     }
   }
 
-  internal class KeyPathArray : InternalHPSArray<KeyPath>
+  /// <summary>A native array of key or component paths.</summary>
+  internal class PathArray<T> : InternalHPSArray<T> where T : Object
   {
-    public KeyPathArray(IntPtr cPtr, bool ownMem) : base(cPtr, ownMem) { }
+    public PathArray(IntPtr cPtr, bool ownMem) : base(cPtr, ownMem) { }
     protected override int ShowArrayCount(HandleRef cptr) { return HPS_pinvoke.hps_pinvoke.HPS_Array_Count(cptr); }
-    protected override IntPtr GetHandle(KeyPath item) { return Object.getCPtr(item, false).Handle; }
+    protected override IntPtr GetHandle(T item) { return Object.getCPtr(item, false).Handle; }
     protected override void ShowArray(HandleRef cptr, IntPtr[] out_array) { HPS_pinvoke.hps_pinvoke.HPS_Array_ShowArray(cptr, out_array); }
 
-    public static void ToCptrArray(KeyPath[] in_array, out IntPtr[] out_array)
+    public static void ToCptrArray(T[] in_array, out IntPtr[] out_array)
     {
       out_array = Array.ConvertAll(in_array, item => Object.getCPtr(item, false).Handle);
     }
   }
 
-  internal class ComponentPathArray : InternalHPSArray<ComponentPath>
+  internal class KeyPathArray : PathArray<KeyPath>
+  {
+    public KeyPathArray(IntPtr cPtr, bool ownMem) : base(cPtr, ownMem) { }
+  }
+
+  internal class ComponentPathArray : PathArray<ComponentPath>
   {
     public ComponentPathArray(IntPtr cPtr, bool ownMem) : base(cPtr, ownMem) { }
-    protected override int ShowArrayCount(HandleRef cptr) { return HPS_pinvoke.hps_pinvoke.HPS_Array_Count(cptr); }
-    protected override IntPtr GetHandle(ComponentPath item) { return Object.getCPtr(item, false).Handle; }
-    protected override void ShowArray(HandleRef cptr, IntPtr[] out_array) { HPS_pinvoke.hps_pinvoke.HPS_Array_ShowArray(cptr, out_array); }
-
-    public static void ToCptrArray(ComponentPath[] in_array, out IntPtr[] out_array)
-    {
-      out_array = Array.ConvertAll(in_array, item => Object.getCPtr(item, false).Handle);
-    }
   }
 }

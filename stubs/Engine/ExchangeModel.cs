@@ -50,7 +50,7 @@ namespace HPS_pinvoke
     static ModelFile FromMemory(ulong size, IntPtr buffer)
     {
       byte[] bytes = new byte[size];
-      Marshal.Copy(buffer, bytes, 0, bytes.Length);
+      if (bytes.Length > 0) Marshal.Copy(buffer, bytes, 0, bytes.Length);
       return ModelFile.Parse("", Encoding.UTF8.GetString(bytes).Split('\n'));
     }
 
@@ -108,6 +108,12 @@ namespace HPS_pinvoke
       if (string.IsNullOrEmpty(path)) return Native.New(new Notifier(HPS.Type.ExchangeExportNotifier) { Model = ModelFile.Parse(model.Name, model.Describe()) });
       Export(model, path, kit, format);
       return Native.New(new Notifier(HPS.Type.ExchangeExportNotifier));
+    }
+
+    static IntPtr ExportTo(ModelFile model, string path, HandleRef kit, string format)
+    {
+      Kit options = Native.Get<Kit>(kit);
+      return options == null ? IntPtr.Zero : ExportTo(model, path, options, format);
     }
 
     /// <summary>A model of what key paths show: the stand-in draws nothing, so it is empty.</summary>
@@ -223,10 +229,10 @@ namespace HPS_pinvoke
     public static void HPS_Exchange_File_ExportU3D(HandleRef a, string b, HandleRef c) => Export(a, b, c);
     public static void HPS_Exchange_File_ExportXML(HandleRef a, string b, HandleRef c) => Export(a, b, c);
     public static void HPS_Exchange_File_ExportVRML(HandleRef a, string b) => Export(Native.Get<ModelFile>(a), b, null, "VRML");
-    public static IntPtr HPS_Exchange_File_Export3MF_0(HandleRef a, string b, HandleRef c) => ExportTo(Native.Get<ModelFile>(a), b, Native.Get<Kit>(c), "3MF");
-    public static IntPtr HPS_Exchange_File_Export3MF_1(IntPtr[] a, int b, string c, HandleRef d) => ExportTo(Shown(a, b), c, Native.Get<Kit>(d), "3MF");
-    public static IntPtr HPS_Exchange_File_Export3MF_2(HandleRef a, string b, HandleRef c) => ExportTo(Native.Get<Path>(a) == null ? null : new ModelFile(""), b, Native.Get<Kit>(c), "3MF");
-    public static IntPtr HPS_Exchange_File_ExportPRC_0(HandleRef a, string b, HandleRef c) => Native.Get<Kit>(c) == null ? IntPtr.Zero : ExportTo(Native.Get<ModelFile>(a), b, Native.Get<Kit>(c), "PRC");
+    public static IntPtr HPS_Exchange_File_Export3MF_0(HandleRef a, string b, HandleRef c) => ExportTo(Native.Get<ModelFile>(a), b, c, "3MF");
+    public static IntPtr HPS_Exchange_File_Export3MF_1(IntPtr[] a, int b, string c, HandleRef d) => ExportTo(Shown(a, b), c, d, "3MF");
+    public static IntPtr HPS_Exchange_File_Export3MF_2(HandleRef a, string b, HandleRef c) => ExportTo(Native.Get<Path>(a) == null ? null : new ModelFile(""), b, c, "3MF");
+    public static IntPtr HPS_Exchange_File_ExportPRC_0(HandleRef a, string b, HandleRef c) => ExportTo(Native.Get<ModelFile>(a), b, c, "PRC");
     public static IntPtr HPS_Exchange_File_ExportPRC_1_0(IntPtr[] a, int b, string c, bool d) => ExportTo(Shown(a, b), c, null, "PRC");
     public static IntPtr HPS_Exchange_File_ExportPRC_1_1(IntPtr[] a, int b, string c) => ExportTo(Shown(a, b), c, null, "PRC");
     public static IntPtr HPS_Exchange_File_ExportPRC_2_0(HandleRef a, string b, bool c) => ExportTo(Native.Get<Path>(a) == null ? null : new ModelFile(""), b, null, "PRC");

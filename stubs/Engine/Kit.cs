@@ -68,7 +68,7 @@ namespace HPS_pinvoke
     public static int[] Ints(IntPtr buffer, ulong count)
     {
       int[] values = new int[count];
-      Marshal.Copy(buffer, values, 0, values.Length);
+      if (values.Length > 0) Marshal.Copy(buffer, values, 0, values.Length);
       return values;
     }
 

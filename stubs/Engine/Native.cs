@@ -134,7 +134,7 @@ namespace HPS_pinvoke
     public static void ShowInts(HandleRef array, IntPtr buffer)
     {
       object[] all = (Find(array.Handle) as Items)?.All ?? new object[0];
-      Marshal.Copy(all.Select(Convert.ToInt32).ToArray(), 0, buffer, all.Length);
+      if (all.Length > 0) Marshal.Copy(all.Select(Convert.ToInt32).ToArray(), 0, buffer, all.Length);
     }
 
     /// <summary>The values behind a handle array sent in: copies of values, shared objects as they are.</summary>
