@@ -3,7 +3,6 @@
 // export. It reads no real CAD format and draws nothing.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 
 namespace HPS_pinvoke
