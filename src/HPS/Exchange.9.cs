@@ -173,10 +173,9 @@ namespace HPS {
           // getCPtr with true hands ownership of the clone's native object to the caller, so the
           // managed wrapper must not delete it when disposed.
           System.IntPtr retCPtr = global::HPS.Exchange.CommonMeasurementOperator.MeasurementInsertedEvent.getCPtr(ret, true).Handle;
-          // The clone is cached before the source entry is removed so that a native lookup by the
-          // returned pointer finds the managed subclass instance.
+          // The clone is cached so that a native lookup by the returned pointer finds the managed
+          // subclass instance; the source stays cached, as it is still alive.
           global::HPS.Exchange.CommonMeasurementOperator.MeasurementInsertedEvent.StoreCachedObject(ret);
-          global::HPS.Exchange.CommonMeasurementOperator.MeasurementInsertedEvent.RemoveCachedObject(cPtr);
           return retCPtr;
         }
  
@@ -375,10 +374,9 @@ namespace HPS {
           // getCPtr with true hands ownership of the clone's native object to the caller, so the
           // managed wrapper must not delete it when disposed.
           System.IntPtr retCPtr = global::HPS.Exchange.CommonMeasurementOperator.MeasurementDeletedEvent.getCPtr(ret, true).Handle;
-          // The clone is cached before the source entry is removed so that a native lookup by the
-          // returned pointer finds the managed subclass instance.
+          // The clone is cached so that a native lookup by the returned pointer finds the managed
+          // subclass instance; the source stays cached, as it is still alive.
           global::HPS.Exchange.CommonMeasurementOperator.MeasurementDeletedEvent.StoreCachedObject(ret);
-          global::HPS.Exchange.CommonMeasurementOperator.MeasurementDeletedEvent.RemoveCachedObject(cPtr);
           return retCPtr;
         }
  

@@ -21,6 +21,12 @@ namespace ExchangeTests
       public override Event Clone() { Clones++; return base.Clone(); }
     }
 
+    class CountingDeletedEvent : Exchange.CommonMeasurementOperator.MeasurementDeletedEvent
+    {
+      public int Clones;
+      public override Event Clone() { Clones++; return base.Clone(); }
+    }
+
     static Exchange.CADModel Model()
     {
       return FileTests.Import(FileTests.Write("gauge.stp", "occurrence Body"));
@@ -140,6 +146,13 @@ namespace ExchangeTests
       Assert.Equal(1, ev.Clones);
       Assert.NotEqual(IntPtr.Zero, HPS_pinvoke.hps_sprk_exchange_pinvoke.HPS_Exchange_CommonMeasurementOperator_MeasurementInsertedEvent_Clone(Event.getCPtr(ev)));
       Assert.Equal(2, ev.Clones);
+      // After a native clone, the source still reaches its overrides.
+      HPS_pinvoke.hps_sprk_exchange_pinvoke.HPS_Exchange_CommonMeasurementOperator_MeasurementInsertedEvent_Clone(Event.getCPtr(ev));
+      Assert.Equal(3, ev.Clones);
+      var deleted = new CountingDeletedEvent();
+      HPS_pinvoke.hps_sprk_exchange_pinvoke.HPS_Exchange_CommonMeasurementOperator_MeasurementDeletedEvent_Clone(Event.getCPtr(deleted));
+      HPS_pinvoke.hps_sprk_exchange_pinvoke.HPS_Exchange_CommonMeasurementOperator_MeasurementDeletedEvent_Clone(Event.getCPtr(deleted));
+      Assert.Equal(2, deleted.Clones);
       Assert.NotNull(((HPS_pinvoke.Callbacks)HPS_pinvoke.Native.Find(Event.getCPtr(ev).Handle)).Registered[1]);
       IntPtr handle = Event.getCPtr(ev).Handle;
       ev.Dispose();
